@@ -395,5 +395,12 @@ namespace ASP {
             result = control;
             return result;
         }
+        public void __DataBinding__control61(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.RepeaterItem container;
+            System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
+            container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
+            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Category"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+        }
     }
 }

@@ -5,6 +5,60 @@ namespace ASP
     public partial class emr_prescriptions_aspx : global::EMR_Prescriptions {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control261() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidSlno";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control261);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control261(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            System.Web.UI.WebControls.RepeaterItem Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "Slno"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control262() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidExternalMedicineCode";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control262);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control262(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            System.Web.UI.WebControls.RepeaterItem Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "ExternalMedicineCode"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control263() {
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.TemplateControl = this;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
+            @__ctrl.ID = "hidTemplateId";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control263);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control263(object sender, System.EventArgs e) {
+            System.Web.UI.HtmlControls.HtmlInputHidden target = ((System.Web.UI.HtmlControls.HtmlInputHidden)(sender));
+            System.Web.UI.WebControls.RepeaterItem Container = ((System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer));
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
+                        "TemplateId"}, null), global::System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control264() {
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
@@ -180,6 +234,21 @@ namespace ASP
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control230(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            
+            global::System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = new global::System.Web.UI.LiteralControl();
+            __parser.AddParsedSubObject(__ctrl1);
+            __ctrl1.Text = "\r\n                    <table class=\"Table\" width=\"100%\">\r\n                    <tr class=\"TableHeader\">\r\n" +
+                "                        <th>Sl No</th>\r\n                        <th>Generic</th>\r\n                        <th>Brand</th>\r\n" +
+                "                        <th>Strength</th>\r\n                        <th>Dosage</th>\r\n                        <th>UOM</th>\r\n" +
+                "                        <th>Frequency</th>\r\n                        <th>Route</th>\r\n                        <th>Remarks</th>\r\n" +
+                "                        <th>Duration</th>\r\n                        <th>Total Qty</th>\r\n                        <th></th>\r\n" +
+                "                    </tr>\r\n                ";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control231(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             
@@ -302,7 +371,7 @@ namespace ASP
             __ctrl23.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl24;
-            __ctrl24 = this.__BuildControl__control244();
+            __ctrl24 = this.__BuildControl__control45();
             __parser.AddParsedSubObject(__ctrl24);
             
             global::System.Web.UI.LiteralControl __ctrl25;
@@ -311,7 +380,7 @@ namespace ASP
             __ctrl25.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl26;
-            __ctrl26 = this.__BuildControl__control245();
+            __ctrl26 = this.__BuildControl__control46();
             __parser.AddParsedSubObject(__ctrl26);
             
             global::System.Web.UI.LiteralControl __ctrl27;
@@ -320,7 +389,7 @@ namespace ASP
             __ctrl27.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl28;
-            __ctrl28 = this.__BuildControl__control246();
+            __ctrl28 = this.__BuildControl__control47();
             __parser.AddParsedSubObject(__ctrl28);
             
             global::System.Web.UI.LiteralControl __ctrl29;
@@ -329,7 +398,7 @@ namespace ASP
             __ctrl29.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl30;
-            __ctrl30 = this.__BuildControl__control247();
+            __ctrl30 = this.__BuildControl__control48();
             __parser.AddParsedSubObject(__ctrl30);
             
             global::System.Web.UI.LiteralControl __ctrl31;
@@ -338,7 +407,7 @@ namespace ASP
             __ctrl31.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl32;
-            __ctrl32 = this.__BuildControl__control248();
+            __ctrl32 = this.__BuildControl__control49();
             __parser.AddParsedSubObject(__ctrl32);
             
             global::System.Web.UI.LiteralControl __ctrl33;
@@ -347,7 +416,7 @@ namespace ASP
             __ctrl33.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl34;
-            __ctrl34 = this.__BuildControl__control249();
+            __ctrl34 = this.__BuildControl__control50();
             __parser.AddParsedSubObject(__ctrl34);
             
             global::System.Web.UI.LiteralControl __ctrl35;
@@ -356,7 +425,7 @@ namespace ASP
             __ctrl35.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl36;
-            __ctrl36 = this.__BuildControl__control250();
+            __ctrl36 = this.__BuildControl__control51();
             __parser.AddParsedSubObject(__ctrl36);
             
             global::System.Web.UI.LiteralControl __ctrl37;
@@ -365,7 +434,7 @@ namespace ASP
             __ctrl37.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl38;
-            __ctrl38 = this.__BuildControl__control251();
+            __ctrl38 = this.__BuildControl__control52();
             __parser.AddParsedSubObject(__ctrl38);
             
             global::System.Web.UI.LiteralControl __ctrl39;
@@ -374,7 +443,7 @@ namespace ASP
             __ctrl39.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl40;
-            __ctrl40 = this.__BuildControl__control252();
+            __ctrl40 = this.__BuildControl__control53();
             __parser.AddParsedSubObject(__ctrl40);
             
             global::System.Web.UI.LiteralControl __ctrl41;
@@ -383,7 +452,7 @@ namespace ASP
             __ctrl41.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl42;
-            __ctrl42 = this.__BuildControl__control253();
+            __ctrl42 = this.__BuildControl__control54();
             __parser.AddParsedSubObject(__ctrl42);
             
             global::System.Web.UI.LiteralControl __ctrl43;
@@ -392,7 +461,7 @@ namespace ASP
             __ctrl43.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl44;
-            __ctrl44 = this.__BuildControl__control254();
+            __ctrl44 = this.__BuildControl__control55();
             __parser.AddParsedSubObject(__ctrl44);
             
             global::System.Web.UI.LiteralControl __ctrl45;
@@ -401,7 +470,7 @@ namespace ASP
             __ctrl45.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl46;
-            __ctrl46 = this.__BuildControl__control255();
+            __ctrl46 = this.__BuildControl__control56();
             __parser.AddParsedSubObject(__ctrl46);
             
             global::System.Web.UI.LiteralControl __ctrl47;
@@ -410,7 +479,7 @@ namespace ASP
             __ctrl47.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl48;
-            __ctrl48 = this.__BuildControl__control256();
+            __ctrl48 = this.__BuildControl__control57();
             __parser.AddParsedSubObject(__ctrl48);
             
             global::System.Web.UI.LiteralControl __ctrl49;
@@ -419,7 +488,7 @@ namespace ASP
             __ctrl49.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl50;
-            __ctrl50 = this.__BuildControl__control257();
+            __ctrl50 = this.__BuildControl__control58();
             __parser.AddParsedSubObject(__ctrl50);
             
             global::System.Web.UI.LiteralControl __ctrl51;
@@ -428,7 +497,7 @@ namespace ASP
             __ctrl51.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl52;
-            __ctrl52 = this.__BuildControl__control258();
+            __ctrl52 = this.__BuildControl__control59();
             __parser.AddParsedSubObject(__ctrl52);
             
             global::System.Web.UI.LiteralControl __ctrl53;
@@ -437,7 +506,7 @@ namespace ASP
             __ctrl53.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl54;
-            __ctrl54 = this.__BuildControl__control259();
+            __ctrl54 = this.__BuildControl__control60();
             __parser.AddParsedSubObject(__ctrl54);
             
             global::System.Web.UI.LiteralControl __ctrl55;
@@ -446,7 +515,7 @@ namespace ASP
             __ctrl55.Text = "\r\n                            ";
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden __ctrl56;
-            __ctrl56 = this.__BuildControl__control260();
+            __ctrl56 = this.__BuildControl__control61();
             __parser.AddParsedSubObject(__ctrl56);
             
             global::System.Web.UI.LiteralControl __ctrl57;
@@ -745,6 +814,83 @@ namespace ASP
             #line default
             #line hidden
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            global::System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new global::System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlSelect __BuildControlddlTemplate() {
+            global::System.Web.UI.HtmlControls.HtmlSelect @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlSelect();
+            this.ddlTemplate = @__ctrl;
+            @__ctrl.ID = "ddlTemplate";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlButton __BuildControlbtnSelectTemplate() {
+            global::System.Web.UI.HtmlControls.HtmlButton @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlButton();
+            this.btnSelectTemplate = @__ctrl;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
+            @__ctrl.ID = "btnSelectTemplate";
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Select"));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            global::System.Web.UI.ScriptManager __ctrl1;
+            __ctrl1 = this.__BuildControlScriptManager1();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        Template: "));
+            
+            global::System.Web.UI.HtmlControls.HtmlSelect __ctrl2;
+            __ctrl2 = this.__BuildControlddlTemplate();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
+            
+            global::System.Web.UI.HtmlControls.HtmlButton __ctrl3;
+            __ctrl3 = this.__BuildControlbtnSelectTemplate();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n        "));
+            
+            global::System.Web.UI.UpdatePanel __ctrl4;
+            __ctrl4 = this.__BuildControlUpdatePanel4();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n    "));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(emr_prescriptions_aspx __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Prescriptions</title>\r\n</head>\r\n<body>\r\n    "));
+            
+            global::System.Web.UI.HtmlControls.HtmlForm __ctrl1;
+            __ctrl1 = this.__BuildControlform1();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
         }
     }
 }
