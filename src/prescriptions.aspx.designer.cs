@@ -841,6 +841,7 @@ namespace ASP
             this.btnSelectTemplate = @__ctrl;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "button");
             @__ctrl.ID = "btnSelectTemplate";
+            @__ctrl.ServerClick += new System.EventHandler(this.btnSelectTemplate_ServerClick);
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("Select"));
             return @__ctrl;
