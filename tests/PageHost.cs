@@ -44,7 +44,10 @@ public sealed class PageHost : IDisposable
             }
             catch (AggregateException) { }
             if (server.HasExited || waited.Elapsed > TimeSpan.FromSeconds(90))
+            {
+                Dispose();
                 throw new InvalidOperationException("./run did not serve the page");
+            }
         }
     }
 
