@@ -62,19 +62,20 @@ public sealed class PageHost : IDisposable
 
     public Task<string> GetPage() => Client.GetStringAsync("emr/prescriptions.aspx");
 
-    /// Opens the page, picks the template and presses Select, as the browser's async postback does;
-    /// returns the delta's updatePanel entries by panel id.
-    public async Task<Dictionary<string, string>> SelectTemplate(string templateId)
+    /// Picks the template and presses Select, as the browser's async postback does, on the page as
+    /// first served or as a previous postback left it; returns the delta's updatePanel and hiddenField
+    /// entries by id.
+    public async Task<Dictionary<string, string>> SelectTemplate(string templateId, Dictionary<string, string>? previous = null)
     {
-        string page = await GetPage();
+        string page = previous == null ? await GetPage() : "";
         var form = new Dictionary<string, string>
         {
             ["ScriptManager1"] = "UpdatePanel4|btnSelectTemplate",
             ["__EVENTTARGET"] = "btnSelectTemplate",
             ["__EVENTARGUMENT"] = "",
             ["ddlTemplate"] = templateId,
-            ["__VIEWSTATE"] = HiddenValue(page, "__VIEWSTATE"),
-            ["__EVENTVALIDATION"] = HiddenValue(page, "__EVENTVALIDATION"),
+            ["__VIEWSTATE"] = previous?["__VIEWSTATE"] ?? HiddenValue(page, "__VIEWSTATE"),
+            ["__EVENTVALIDATION"] = previous?["__EVENTVALIDATION"] ?? HiddenValue(page, "__EVENTVALIDATION"),
             ["__ASYNCPOST"] = "true",
         };
         var request = new HttpRequestMessage(HttpMethod.Post, "emr/prescriptions.aspx") { Content = new FormUrlEncodedContent(form) };
@@ -84,17 +85,17 @@ public sealed class PageHost : IDisposable
         string delta = await response.Content.ReadAsStringAsync();
 
         // Each entry of the delta is length|type|id|content|, the length counting the content's characters.
-        var panels = new Dictionary<string, string>();
+        var entries = new Dictionary<string, string>();
         for (int at = 0; at < delta.Length;)
         {
             string[] head = delta.Substring(at).Split('|', 4);
             int length = int.Parse(head[0]);
             at += head[0].Length + head[1].Length + head[2].Length + 3;
-            if (head[1] == "updatePanel") panels[head[2]] = delta.Substring(at, length);
+            if (head[1] is "updatePanel" or "hiddenField") entries[head[2]] = delta.Substring(at, length);
             Assert.Equal('|', delta[at + length]);
             at += length + 1;
         }
-        return panels;
+        return entries;
     }
 
     private static string HiddenValue(string page, string name) =>

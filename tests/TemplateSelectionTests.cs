@@ -20,9 +20,10 @@ public class TemplateSelectionTests(PageHost host)
             WebUtility.HtmlDecode(Regex.Match(tag, $"{name}=(?:'([^']*)'|\"([^\"]*)\")") is var m && m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value);
     }
 
-    private async Task<List<Row>> Rows(string templateId)
+    private async Task<List<Row>> Rows(string templateId) => ParseRows((await host.SelectTemplate(templateId))["UpdatePanel4"]);
+
+    private static List<Row> ParseRows(string panel)
     {
-        string panel = (await host.SelectTemplate(templateId))["UpdatePanel4"];
         Assert.Contains("<th>Sl No</th>", panel);
         Assert.EndsWith("</table>", panel.TrimEnd());
         return panel.Split("<tr class=\"TableData trPresctItem\">").Skip(1).Select(row => new Row(
@@ -57,6 +58,16 @@ public class TemplateSelectionTests(PageHost host)
         }, rows[0].Hidden);
         Assert.Equal("7 period-desc", Row.Text(rows[0].Cells[9]));
         Assert.Equal("14", Row.Text(rows[0].Cells[10]));
+    }
+
+    [Fact]
+    public async Task SelectingAgainAfterAnAsyncPostbackShowsTheNewTemplate()
+    {
+        var first = await host.SelectTemplate("R");
+
+        var rows = ParseRows((await host.SelectTemplate("A'1", first))["UpdatePanel4"]);
+
+        Assert.Equal(["A'1", "A'1"], rows.Select(r => r.Hidden["hidTemplateId"]));
     }
 
     [Fact]
