@@ -16,8 +16,7 @@ public class TemplateSelectionTests(PageHost host)
         public static string Text(string html) =>
             Regex.Replace(WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", "")), @"\s+", " ").Trim();
 
-        public static string Attribute(string tag, string name) =>
-            WebUtility.HtmlDecode(Regex.Match(tag, $"{name}=(?:'([^']*)'|\"([^\"]*)\")") is var m && m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value);
+        public static string ItemCode(string cell) => WebUtility.HtmlDecode(Regex.Match(cell, "data-itemcode='([^']*)'").Groups[1].Value);
     }
 
     private async Task<List<Row>> Rows(string templateId) => ParseRows((await host.SelectTemplate(templateId))["UpdatePanel4"]);
@@ -35,7 +34,7 @@ public class TemplateSelectionTests(PageHost host)
     [Fact]
     public async Task SelectListsTheChosenTemplatesMedicinesInSlnoOrder()
     {
-        Assert.Matches("<option value=\"A(&#39;|')1\">Morning set</option>", await host.GetPage());
+        Assert.Contains("<option value=\"A&#39;1\">Morning set</option>", await host.GetPage());
 
         var rows = await Rows("A'1");
 
@@ -77,13 +76,13 @@ public class TemplateSelectionTests(PageHost host)
         const string marker = "<span style='color:red;text-align:right;font-weight:bold;'> E </span>";
 
         Assert.Contains(marker, rows[0].Cells[0]);
-        Assert.Equal(["X-9", "X-9"], new[] { rows[0].Cells[1], rows[0].Cells[2] }.Select(c => Row.Attribute(c, "data-itemcode")));
+        Assert.Equal(["X-9", "X-9"], new[] { rows[0].Cells[1], rows[0].Cells[2] }.Select(Row.ItemCode));
         Assert.Equal(("X-9", "X-9"), (rows[0].Hidden["hidGenericCode"], rows[0].Hidden["hidItemCode"]));
 
         foreach (var (row, slno) in new[] { (rows[1], 2), (rows[2], 3) })
         {
             Assert.DoesNotContain(marker, row.Cells[0]);
-            Assert.Equal([$"G-R{slno}", $"I-R{slno}"], new[] { row.Cells[1], row.Cells[2] }.Select(c => Row.Attribute(c, "data-itemcode")));
+            Assert.Equal([$"G-R{slno}", $"I-R{slno}"], new[] { row.Cells[1], row.Cells[2] }.Select(Row.ItemCode));
             Assert.Equal(($"G-R{slno}", $"I-R{slno}"), (row.Hidden["hidGenericCode"], row.Hidden["hidItemCode"]));
         }
     }
