@@ -41,7 +41,7 @@ namespace ASP {
                     "le=\"text-align: center;\">\r\n                            <label class=\"ClsNotEditTemplate\" >");
             @__ctrl.SetStaticString(9, "</label>\r\n                           \r\n                        </td>\r\n                        <td>" +
                     "\r\n                            <label class=\"ClsNotEditTemplate\" >");
-            // The title attribute opened here takes bound slot 11, so the full frequency text is
+            // The title attribute opened here takes bound slot 10, so the full frequency text is
             // shown on hover when the cell wraps.
             @__ctrl.SetStaticString(10, "</label>\r\n                            \r\n                        </td>\r\n                       \r\n                        <td title=\"");
             @__ctrl.SetStaticString(11, "\" id=\"tdFrequency\" style=\"word-spacing: normal;\r\n                            white-sp" +
@@ -138,8 +138,8 @@ namespace ASP {
             HttpUtility.HtmlEncode(System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
                             "Frequency"}, null), System.Globalization.CultureInfo.CurrentCulture))
             );
-            // This is the same Frequency value as slot 10, written into the title attribute of the
-            // frequency cell.
+            // This is the same Frequency value as slot 10, which fills the title attribute; this one
+            // is the text of the frequency cell.
             target.SetDataBoundString(11, 
             HttpUtility.HtmlEncode(System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(Container.DataItem, new object[] {
                             "Frequency"}, null).ToString(), System.Globalization.CultureInfo.CurrentCulture)));
