@@ -2,6 +2,7 @@ using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Xunit;
 
 namespace Prescriptions.Tests;
@@ -9,7 +10,7 @@ namespace Prescriptions.Tests;
 [CollectionDefinition("page")]
 public class PageCollection : ICollectionFixture<PageHost> { }
 
-/// Serves a copy of web/, with the tests' own PrescriptionTemplates.xml, through ./run on free ports.
+/// Serves a copy of web/, with the tests' own template rows under the shipped schema, through ./run on free ports.
 public sealed class PageHost : IDisposable
 {
     private readonly Process server;
@@ -28,7 +29,10 @@ public sealed class PageHost : IDisposable
             Directory.CreateDirectory(Path.GetDirectoryName(copy)!);
             File.Copy(file, copy);
         }
-        File.Copy(Path.Combine(repo, "tests", "PrescriptionTemplates.xml"), Path.Combine(root, "App_Data", "PrescriptionTemplates.xml"), true);
+        // The tests' rows, read with the shipped file's schema (its first element).
+        var data = XDocument.Load(Path.Combine(repo, "tests", "PrescriptionTemplates.xml"));
+        data.Root!.AddFirst(XDocument.Load(Path.Combine(web, "App_Data", "PrescriptionTemplates.xml")).Root!.Elements().First());
+        data.Save(Path.Combine(root, "App_Data", "PrescriptionTemplates.xml"));
 
         int port = FreePort();
         var start = new ProcessStartInfo(Path.Combine(repo, "run"), root) { UseShellExecute = false };
