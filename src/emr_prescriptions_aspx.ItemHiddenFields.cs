@@ -13,7 +13,6 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control42() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
@@ -21,8 +20,7 @@ namespace ASP {
             // The value is filled only when DataBind runs on the repeater; on a postback without
             // rebinding the field keeps the value posted back from the browser.
             control.DataBinding += new System.EventHandler(this.__DataBinding__control42);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control42(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -35,15 +33,13 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control43() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidPeriod";
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("class", "clsitemDays");
             control.DataBinding += new System.EventHandler(this.__DataBinding__control43);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control43(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -54,15 +50,13 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control44() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidPeriodType";
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("class", "clsitemPeriodType");
             control.DataBinding += new System.EventHandler(this.__DataBinding__control44);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control44(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -73,15 +67,13 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control45() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidPeriodDesc";
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("class", "clsitemPeriod");
             control.DataBinding += new System.EventHandler(this.__DataBinding__control45);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control45(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -92,14 +84,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control46() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidTotalQty";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control46);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control46(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -110,14 +100,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control47() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidGenericCode";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control47);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control47(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -135,14 +123,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control48() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidItemCode";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control48);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control48(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -159,14 +145,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control49() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidFrequencyCode";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control49);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control49(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -177,7 +161,6 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control50() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
@@ -185,8 +168,7 @@ namespace ASP {
             // finds controls by ID must use hdnMultipleFreq exactly.
             control.ID = "hdnMultipleFreq";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control50);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control50(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -197,14 +179,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control51() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidRouteCode";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control51);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control51(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -215,14 +195,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control52() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidMrp";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control52);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control52(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -233,14 +211,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control53() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidBilled";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control53);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control53(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -251,7 +227,6 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control54() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
@@ -259,8 +234,7 @@ namespace ASP {
             // lookups by ID are case sensitive.
             control.ID = "hidcancelled";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control54);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control54(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -271,14 +245,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control55() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidSaved";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control55);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control55(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -289,14 +261,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control56() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidRemoved";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control56);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control56(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -307,7 +277,6 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control57() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
@@ -315,8 +284,7 @@ namespace ASP {
             // the same repeater item describe that one entry.
             control.ID = "hidItemSlno";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control57);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control57(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -327,7 +295,6 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control58() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
@@ -335,8 +302,7 @@ namespace ASP {
             // hidItemCode show the external code.
             control.ID = "hidExternalMedicine";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control58);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control58(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -347,14 +313,12 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control59() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             control.ID = "hidFavourite";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control59);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control59(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -365,15 +329,13 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control60() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
             // The field is named hidRmrkCode while the column read is RemarkCode.
             control.ID = "hidRmrkCode";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control60);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control60(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
@@ -384,7 +346,6 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control61() {
-            System.Web.UI.HtmlControls.HtmlInputHidden result;
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
@@ -392,8 +353,7 @@ namespace ASP {
             // that handler.
             control.ID = "hidCategory";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control61);
-            result = control;
-            return result;
+            return control;
         }
         public void __DataBinding__control61(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.RepeaterItem container;
