@@ -8,8 +8,8 @@ namespace ASP {
             // DataRow or anything with a string indexer. A column name that does not exist fails
             // at bind time, not at compile time. A DBNull value converts to an empty string, so
             // the hidden field is blank rather than missing.
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Route"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Route"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control42() {
@@ -28,8 +28,8 @@ namespace ASP {
             // BindingContainer is cast to RepeaterItem, so this control must stay directly inside
             // a Repeater item template; placed under another templated control the cast throws.
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Remarks"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Remarks"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control43() {
@@ -45,8 +45,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Period"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Period"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control44() {
@@ -62,8 +62,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "PeriodType"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "PeriodType"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control45() {
@@ -79,8 +79,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "PeriodTypeDesc"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "PeriodTypeDesc"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control46() {
@@ -95,8 +95,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Total_Qty"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Total_Qty"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control47() {
@@ -116,10 +116,10 @@ namespace ASP {
             // postback gets an external code for those rows. IIf evaluates all three lookups
             // before choosing, so the row must have ExternalMedicineCode and GenericCode columns
             // even when only one is used; a missing column throws here rather than being skipped.
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
                 "ExternalMedicine"}, null), "Y", false), Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
                 "ExternalMedicineCode"}, null), Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "GenericCode"}, null))), System.Globalization.CultureInfo.CurrentCulture);
+                "GenericCode"}, null)), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control48() {
@@ -138,10 +138,10 @@ namespace ASP {
             // other row shows ItemCode. Both this field and hidGenericCode then hold the same
             // external code for such a row, so the two cannot be told apart by value alone;
             // hidExternalMedicine is what distinguishes them.
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.Interaction.IIf(Microsoft.VisualBasic.CompilerServices.Operators.ConditionalCompareObjectEqual(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
                 "ExternalMedicine"}, null), "Y", false), Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
                 "ExternalMedicineCode"}, null), Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "ItemCode"}, null))), System.Globalization.CultureInfo.CurrentCulture);
+                "ItemCode"}, null)), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control49() {
@@ -156,8 +156,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "FrequencyCode"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "FrequencyCode"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control50() {
@@ -174,8 +174,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "MultipleFreq"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "MultipleFreq"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control51() {
@@ -190,8 +190,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "RouteCode"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "RouteCode"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control52() {
@@ -206,8 +206,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Mrp"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Mrp"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control53() {
@@ -222,8 +222,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Billed"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Billed"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control54() {
@@ -240,8 +240,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Cancelled"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Cancelled"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control55() {
@@ -256,8 +256,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Saved"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Saved"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control56() {
@@ -272,8 +272,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Removed"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Removed"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control57() {
@@ -290,8 +290,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "ItemSlno"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "ItemSlno"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control58() {
@@ -308,8 +308,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "ExternalMedicine"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "ExternalMedicine"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control59() {
@@ -324,8 +324,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Favourite"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Favourite"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control60() {
@@ -341,8 +341,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "RemarkCode"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "RemarkCode"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control61() {
@@ -359,8 +359,8 @@ namespace ASP {
             System.Web.UI.WebControls.RepeaterItem container;
             System.Web.UI.HtmlControls.HtmlInputHidden target = (System.Web.UI.HtmlControls.HtmlInputHidden)sender;
             container = (System.Web.UI.WebControls.RepeaterItem)(target.BindingContainer);
-            target.Value = System.Convert.ToString(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
-                "Category"}, null)), System.Globalization.CultureInfo.CurrentCulture);
+            target.Value = System.Convert.ToString(Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateIndexGet(container.DataItem, new object[] {
+                "Category"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
     }
 }
