@@ -349,8 +349,6 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlInputHidden control = new System.Web.UI.HtmlControls.HtmlInputHidden();
             control.TemplateControl = this;
             ((System.Web.UI.IAttributeAccessor)(control)).SetAttribute("type", "hidden");
-            // This control is wired to __DataBinding__control61, so the bound value comes from
-            // that handler.
             control.ID = "hidCategory";
             control.DataBinding += new System.EventHandler(this.__DataBinding__control61);
             return control;
